@@ -170,7 +170,7 @@ namespace LanmeRex
 
             // A limited broadcast on UDP port 9000 reaches hosts on the local segment whatever
             // their current IP.
-            IPEndPoint RemoteIP = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 9000);  //255.255.255.255  
+            IPEndPoint RemoteIP = new IPEndPoint(IPAddress.Parse(BroadcastAddress), 9000);  
             udpSend.Send(RawData, RawData.Length, RemoteIP);
 
             // The socket serves one datagram. Each click binds a new one in UDPSendForSetIP.

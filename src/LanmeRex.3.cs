@@ -127,16 +127,6 @@ namespace LanmeRex {
 				{
 					for (j = 0; j < bitmap.Height; j++)
 					{
-						if ((tempIntNum == 8) || (j == bitmap.Height - 1))
-						{
-			
-							returnarray[tempsaveloc] = tempbyte;
-			
-			
-							tempsaveloc++;
-							tempIntNum = 0;
-							tempbyte = 0;
-						}
 						Color pCol;
 						pCol = bitmap.GetPixel(i, j);
 						
@@ -148,6 +138,16 @@ namespace LanmeRex {
 						}
         
 						tempIntNum++;
+						if ((tempIntNum == 8) || (j == bitmap.Height - 1))
+						{
+			
+							returnarray[tempsaveloc] = tempbyte;
+			
+			
+							tempsaveloc++;
+							tempIntNum = 0;
+							tempbyte = 0;
+						}
 					}
 				}
 					

@@ -181,9 +181,9 @@ namespace LanmeRex
         #endregion
 
         private void button3_Click(object sender, EventArgs e) {
-            // Either accepted value makes the power-print button and the cycle-test checkbox
-            // visible.
-            if((mtbPassBox.Text == "12348765" || mtbPassBox.Text == "43215678")) {
+            // 12348765 makes the power-print button and the cycle-test checkbox visible, and
+            // 43215678 hides them again.
+            if(mtbPassBox.Text == "12348765") {
                 btnPowerPrintf.Visible = true;
                 cbCycleTest.Visible = true;
             } else if(mtbPassBox.Text == "43215678") {

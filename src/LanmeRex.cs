@@ -12,6 +12,86 @@ namespace LanmeRex
 {
     public partial class LanmeRex : Form
     {
+        // -1 shows messages in Chinese, as the designer's captions are; 1 in English.
+        private int ENFlag = -1;
+        // Setting frames queued by the helpers, sent at once by the settings buttons.
+        private List<byte> setCMD = new List<byte>();
+        // ESC/POS commands built by the add* helpers, read by sendesc.
+        private List<byte> esc = new List<byte>();
+        // Every byte the serial port received.
+        private List<byte> comByte = new List<byte>();
+        // A silent printer ends ReceiveData's serial read in TimeoutException instead of a hang.
+        private SerialPort ComDevice = new SerialPort() { ReadTimeout = 2000 };
+        private Socket socketSend;
+        // -1: no link; 1: socketSend is linked.
+        private int socketFlag = -1;
+        private UdpClient udpSend;
+        private string savePath;
+        // -1: no LPT handle is held.
+        private int iHandle = -1;
+        private READUSBEVENT usbEvent = READUSBEVENT.NONE;
+        private System.Threading.Timer threadTimerForCOM;
+        private Thread thrComSend;
+        private Thread scanIP;
+        private UsbControl NewUsb;
+
+        public enum FONT { FONTA, FONTB }
+        public enum ENABLE { OFF, ON }
+        // GS H n: where the bar code's human readable characters go.
+        public enum HRI_POSITION { NONE = 0, ABOVE = 1, BELOW = 2, BOTH = 3 }
+        // ESC p m: the drawer kick pin, pin 2 = 0 and pin 5 = 1.
+        public enum FOOT { F2 = 0, F5 = 1 }
+        // Which request a reply read from the USB port answers.
+        public enum READUSBEVENT { NONE, READ_BLUETOOTH_NAME, READ_USB_PIDVID, READ_NET_MAC }
+        public delegate void TimeoutControl();
+
+        public LanmeRex()
+        {
+            InitializeComponent();
+            ComDevice.DataReceived += new SerialDataReceivedEventHandler(Com_DataReceived);
+            NewUsb = new UsbControl(USBReadEvent);
+            InitView();
+        }
+
+        [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Ansi)]
+        public class DOCINFOA
+        {
+            [MarshalAs(UnmanagedType.LPStr)] public string pDocName;
+            [MarshalAs(UnmanagedType.LPStr)] public string pOutputFile;
+            [MarshalAs(UnmanagedType.LPStr)] public string pDataType;
+        }
+        [StructLayout(LayoutKind.Sequential)]
+        public struct OVERLAPPED
+        {
+            public int Internal;
+            public int InternalHigh;
+            public int Offset;
+            public int OffSetHigh;
+            public int hEvent;
+        }
+        [DllImport("winspool.Drv", EntryPoint = "OpenPrinterA", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
+        public static extern bool OpenPrinter([MarshalAs(UnmanagedType.LPStr)] string szPrinter, out IntPtr hPrinter, IntPtr pd);
+        [DllImport("winspool.Drv", EntryPoint = "ClosePrinter", SetLastError = true, ExactSpelling = true)]
+        public static extern bool ClosePrinter(IntPtr hPrinter);
+        [DllImport("winspool.Drv", EntryPoint = "StartDocPrinterA", SetLastError = true, CharSet = CharSet.Ansi, ExactSpelling = true)]
+        public static extern bool StartDocPrinter(IntPtr hPrinter, Int32 level, [In, MarshalAs(UnmanagedType.LPStruct)] DOCINFOA di);
+        [DllImport("winspool.Drv", EntryPoint = "EndDocPrinter", SetLastError = true, ExactSpelling = true)]
+        public static extern bool EndDocPrinter(IntPtr hPrinter);
+        [DllImport("winspool.Drv", EntryPoint = "StartPagePrinter", SetLastError = true, ExactSpelling = true)]
+        public static extern bool StartPagePrinter(IntPtr hPrinter);
+        [DllImport("winspool.Drv", EntryPoint = "EndPagePrinter", SetLastError = true, ExactSpelling = true)]
+        public static extern bool EndPagePrinter(IntPtr hPrinter);
+        [DllImport("winspool.Drv", EntryPoint = "WritePrinter", SetLastError = true, ExactSpelling = true)]
+        public static extern bool WritePrinter(IntPtr hPrinter, IntPtr pBytes, Int32 dwCount, out Int32 dwWritten);
+        // "kernel32" (not "kernel32.dll") still means kernel32.dll on Windows and lets Mono load
+        // libkernel32.so elsewhere.
+        [DllImport("kernel32", EntryPoint = "CreateFileA", CharSet = CharSet.Ansi, ExactSpelling = true)]
+        private static extern int CreateFile(string lpFileName, uint dwDesiredAccess, int dwShareMode, int lpSecurityAttributes, int dwCreationDisposition, int dwFlagsAndAttributes, int hTemplateFile);
+        [DllImport("kernel32")]
+        private static extern bool WriteFile(int hFile, byte[] lpBuffer, int nNumberOfBytesToWrite, ref int lpNumberOfBytesWritten, ref OVERLAPPED lpOverlapped);
+        [DllImport("kernel32")]
+        private static extern bool CloseHandle(int hObject);
+
         /// <summary>
         /// The handlers read most of these lists by SelectedIndex, so both language versions of a
         /// list must keep the same length and order. Moving an entry changes the byte its setting
@@ -710,7 +790,7 @@ namespace LanmeRex
                     }
                 }
             }
-            else if (tabIndex == 4)//USB通信
+            else if (tabIndex == 2)//USB通信
             {
                 try
                 {
