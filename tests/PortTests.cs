@@ -73,7 +73,9 @@ public class PortTests
     [Fact]
     public void CheckPortReportsFailureWhenThePrinterIsSilentOrAbsent()
     {
-        using (Process silent = Process.Start("socat", "pty,raw,echo=0,link=/dev/ttyUSB8 EXEC:\"sleep 60\""))
+        // A printer that takes the bytes and never answers: the serial read ends in its timeout.
+        Process silent = Process.Start("socat", "pty,raw,echo=0,link=/dev/ttyUSB8 EXEC:\"sleep 60\"");
+        try
         {
             Tool tool = new Tool();
             tool.Tab(0);
@@ -84,6 +86,9 @@ public class PortTests
             Assert.True(tool.Get<SerialPort>("ComDevice").IsOpen);
             tool.Click("button_check_port_Click");
             Assert.Equal(new[] { "当前端口异常,请检查连接." }, tool.Messages);
+        }
+        finally
+        {
             silent.Kill();
         }
         Tool net = new Tool();
