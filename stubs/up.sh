@@ -27,7 +27,8 @@ pty /dev/ttyUSB9 serial
 pty /dev/usb/lp0 usb
 pty /dev/lp0 lpt
 
-if ! pgrep -f "$out/printer/printer.dll" >/dev/null; then
+# One printer for each network namespace: it starts where nothing answers on its TCP port.
+if ! (exec 3<>/dev/tcp/127.0.0.1/9100) 2>/dev/null; then
   setsid dotnet "$out/printer/printer.dll" </dev/null >"$PRINTER_DIR/printer.log" 2>&1 &
 fi
 for i in $(seq 100); do grep -q "printer up" "$PRINTER_DIR/printer.log" 2>/dev/null && [ -e /dev/lp0 ] && break; sleep 0.1; done
