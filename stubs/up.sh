@@ -1,11 +1,14 @@
 #!/usr/bin/env bash
 # Brings up the stand-ins that LanmeRex's ports need on Linux (the README names them): builds the
-# host libraries and the printer, then starts cupsd with a raw queue, the ptys and the printer.
+# host libraries and the printer, then starts cupsd with a raw queue, the ptys, the printer and,
+# where DISPLAY is unset, Xvfb.
 # It may be run again while they run. Sourced, it also sets the environment the program needs.
 set -e
 stubs=$(cd "$(dirname "${BASH_SOURCE[0]}")" && pwd)
 out=$stubs/bin
-export PRINTER_DIR=${PRINTER_DIR:-/tmp/lanmerex-printer}
+# Each network namespace (../shared/netns-run makes one) gets a printer and a folder of its own.
+ns=$(ip netns identify 2>/dev/null || true)
+export PRINTER_DIR=${PRINTER_DIR:-/tmp/lanmerex-printer${ns:+-$ns}}
 mkdir -p "$out" "$PRINTER_DIR" /dev/usb
 gcc -shared -fPIC -o "$out/libmodemlines.so" "$stubs/host/modemlines.c" -ldl
 gcc -shared -fPIC -o "$out/libwinspool.Drv.so" "$stubs/host/winspool.c"
@@ -27,7 +30,7 @@ pty /dev/ttyUSB9 serial
 pty /dev/usb/lp0 usb
 pty /dev/lp0 lpt
 
-# One printer for each network namespace: it starts where nothing answers on its TCP port.
+# The printer starts where nothing answers on its TCP port.
 if ! (exec 3<>/dev/tcp/127.0.0.1/9100) 2>/dev/null; then
   setsid dotnet "$out/printer/printer.dll" </dev/null >"$PRINTER_DIR/printer.log" 2>&1 &
 fi
@@ -36,3 +39,8 @@ for i in $(seq 100); do grep -q "printer up" "$PRINTER_DIR/printer.log" 2>/dev/n
 export LD_PRELOAD=$out/libmodemlines.so
 export LD_LIBRARY_PATH=$out${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}
 export LANMEREX_BROADCAST=${LANMEREX_BROADCAST:-127.0.0.1}
+# A display for the form: Xvfb where DISPLAY is unset.
+if [ -z "$DISPLAY" ]; then
+  export DISPLAY=:99
+  pgrep -f "Xvfb :99" >/dev/null || { setsid Xvfb :99 -screen 0 1280x1024x24 </dev/null >/dev/null 2>&1 & sleep 1; }
+fi
