@@ -42,5 +42,6 @@ export LANMEREX_BROADCAST=${LANMEREX_BROADCAST:-127.0.0.1}
 # A display for the form: Xvfb where DISPLAY is unset.
 if [ -z "$DISPLAY" ]; then
   export DISPLAY=:99
-  pgrep -f "Xvfb :99" >/dev/null || { setsid Xvfb :99 -screen 0 1280x1024x24 </dev/null >/dev/null 2>&1 & sleep 1; }
+  pgrep -f "Xvfb :99" >/dev/null || (setsid Xvfb :99 -screen 0 1280x1024x24 </dev/null >/dev/null 2>&1 &)
+  for i in $(seq 50); do [ -e /tmp/.X11-unix/X99 ] && break; sleep 0.2; done
 fi
