@@ -30,4 +30,14 @@ public class NvImageTests
             "01 00 02 00 80 00 00 10 00 00 00 00 00 00 00 00 00 00 00 80"),
             tool.Sent("lpt", () => tool.Click("btnDownloadNV_Click")));
     }
+
+    [Fact]
+    public void PrintFirstTenPrintsNvImagesOneToTen()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(4);
+        string expected = "1B 61 01";
+        for (int k = 1; k <= 10; k++) expected += " 1C 70 " + k.ToString("X2") + " 00 0A";
+        Assert.Equal(Tool.Hex(expected + " 00 1B 40 0A"), tool.Sent("lpt", () => tool.Click("btnPrintNV_Click")));
+    }
 }

@@ -131,4 +131,16 @@ public class PortTests
         tool.Call("ReceiveData", new byte[1], 1);
         Assert.Equal(new[] { "U口没有连接" }, tool.Messages);
     }
+
+    [Fact]
+    public void SerialFlowTestOpensThePortWithHardwareFlowAndPrintsTheArticleTwice()
+    {
+        Tool tool = new Tool();
+        tool.Tab(0);
+        tool.Get<ComboBox>("cbbCOM").SelectedItem = "/dev/ttyUSB9";
+        tool.Get<TextBox>("txbArticle").Text = "AB";
+        Assert.Equal(Tool.Hex("1B 40 1F 1B 1F E6 07 08 08 AA 1B 70 00 00 FA 20 20 41 42 0A 20 20 41 42 0A 0A 0A 0A 0A 0A 1D 72 31 1F 1B 1F E6 07 08 08 CC 1D 56 01"),
+            tool.Sent("serial", () => tool.Click("btnFlowTest_Click")));
+        Assert.Equal(Handshake.RequestToSend, tool.Get<SerialPort>("ComDevice").Handshake);
+    }
 }

@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -81,5 +82,47 @@ public class SettingsTests
         tool.Check("cbBtMode", "cbHighSpeed");
         Assert.Equal(Tool.Hex("1F 1B 1F 91 00 49 72 01 02 1F 1B 1F 91 00 49 73 01 01 " + Restart),
             tool.Sent("lpt", () => tool.Click("btnBTSet_Click")));
+    }
+
+    [Fact]
+    public void VoiceAndAdvancedSettingsSendTheCheckedRows()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(4);
+        tool.Choose("cbbVolume", 3);
+        tool.Choose("cbbVoiceType", 2);
+        tool.Check("cb13", "cb15");
+        Assert.Equal(Tool.Hex("1F 1B 1F 15 15 13 1E 1F 1B 1F 15 17 13 11"), tool.Sent("lpt", () => tool.Click("btnVoiceSet_Click")));
+        tool.Choose("cbbPaperRework", 1);
+        tool.Choose("cbbAlertAfterCut", 1);
+        tool.Choose("cbbAlertNum", 7);
+        tool.Choose("cbbAlertTime", 2);
+        tool.Choose("cbbAlertType", 4);
+        tool.Check("cb17", "cb19");
+        Assert.Equal(Tool.Hex("1F 1B 1F DF 13 15 01 1F 1B 1F E0 13 14 01 0C 03 04"), tool.Sent("lpt", () => tool.Click("btnSettingAdvanced_Click")));
+    }
+
+    [Fact]
+    public void WifiSettingsSendTheSsidAndRefuseAnEmptyOne()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(4);
+        tool.Check("checkBoxWIFISSID");
+        Assert.Empty(tool.Sent("lpt", () => tool.Click("buttonWIFISet_Click"), 300));
+        Assert.Equal(new[] { "WIFI名称不能为空!" }, tool.Messages);
+        tool.Get<TextBox>("textBoxWIFISSID").Text = "abc";
+        byte[] sent = tool.Sent("lpt", () => tool.Click("buttonWIFISet_Click"));
+        Assert.Equal(Tool.Hex("1B 40 1F 1B 1F 91 00 49 76 01 00 15 00 61 62 63 00"), sent.Take(17));
+    }
+
+    [Fact]
+    public void DhcpButtonSendsTheChosenModeAndTheRestart()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(4);
+        tool.Choose("cbbDHCP", 0);
+        Assert.Equal(Tool.Hex("1F 1B 1F 91 00 49 47 DC " + Restart), tool.Sent("lpt", () => tool.Click("button1_Click")));
+        tool.Choose("cbbDHCP", 1);
+        Assert.Equal(Tool.Hex("1F 1B 1F 91 00 49 47 D0 " + Restart), tool.Sent("lpt", () => tool.Click("button1_Click")));
     }
 }

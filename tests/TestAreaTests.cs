@@ -90,3 +90,40 @@ public class TestAreaTests
         Assert.Equal(new[] { "Ping succeeded: the printer answered.", "Ping成功,打印机有应答." }, tool.Messages);
     }
 }
+
+public class TestAreaMoreTests
+{
+    [Fact]
+    public void CashDrawerPulsesBothPins()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(1);
+        Assert.Equal(Tool.Hex("1B 40 1B 70 00 20 80 1B 40 1B 70 01 20 80"), tool.Sent("driver", () => tool.Click("btnBox_Click")));
+    }
+
+    [Fact]
+    public void FactoryResetIsSentOnlyWhenConfirmed()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(4);
+        tool.Answer = DialogResult.Cancel;
+        Assert.Empty(tool.Sent("lpt", () => tool.Click("btnInit_Click"), 300));
+        tool.Answer = DialogResult.OK;
+        Assert.Equal(Tool.Hex("0A 1F 1B 1F 93 10 11 12 15 16 17 10 06"), tool.Sent("lpt", () => tool.Click("btnInit_Click")));
+        Assert.Equal(new[] { "是否进行恢复出厂设置操作?", "是否进行恢复出厂设置操作?" }, tool.Messages);
+    }
+
+    [Fact]
+    public void SendFileSendsTheChosenFile()
+    {
+        string path = System.IO.Path.GetTempFileName();
+        System.IO.File.WriteAllBytes(path, Tool.Hex("1B 40 41 42 0A"));
+        Tool tool = new Tool();
+        tool.UsePort(2);
+        // What 打开文件 puts in the form once a file is chosen in its dialog.
+        tool.Get<TextBox>("txbPath").Text = path;
+        tool.Get<Label>("lbByte").Text = "5";
+        Assert.Equal(Tool.Hex("1B 40 41 42 0A"), tool.Sent("usb", () => tool.Click("btnSendData_Click")));
+        Assert.Equal(new[] { "文件发送完成!" }, tool.Messages);
+    }
+}

@@ -21,6 +21,8 @@ public sealed class Tool
     const BindingFlags Any = BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public;
     public readonly LanmeRex.LanmeRex Form = new LanmeRex.LanmeRex();
     public readonly List<string> Messages = new List<string>();
+    /// <summary>The button pressed in the message boxes; one without it is closed.</summary>
+    public DialogResult Answer = DialogResult.OK;
 
     static Tool current;
 
@@ -39,7 +41,9 @@ public sealed class Tool
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
             {
                 Messages.Add((string)box.GetType().GetField("msgbox_text", Any).GetValue(box));
-                box.Close();
+                Button press = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text == Answer.ToString());
+                if (press != null) press.PerformClick();
+                else box.Close();
             }
         };
         answer.Start();
