@@ -21,7 +21,7 @@ namespace GsydanorTool
     public class IPSetting : Form
     {
         private static readonly byte[] CMD_Search = Encoding.ASCII.GetBytes("GAQIPL_SCAN_0001");
-        private static readonly byte[] Reply = Encoding.ASCII.GetBytes("GAQIPL_INFO_0001");
+        private const string Reply = "GAQIPL_INFO_0001";
 
         public event ChangelvScanedIP ChangeIPList;
         public event ClearlvScanedIP ClearIPList;
@@ -78,7 +78,7 @@ namespace GsydanorTool
                     }
                 }
             }
-            catch (SocketException)
+            catch (SocketException ex) when (ex.SocketErrorCode == SocketError.TimedOut)
             {
                 // The receive timed out: every printer that answered is listed.
             }
@@ -95,7 +95,7 @@ namespace GsydanorTool
 
         private static LocalMachine Parse(byte[] r)
         {
-            if (r.Length < 39 || Encoding.ASCII.GetString(r, 0, 16) != Encoding.ASCII.GetString(Reply))
+            if (r.Length < 39 || Encoding.ASCII.GetString(r, 0, 16) != Reply)
             {
                 return null;
             }
