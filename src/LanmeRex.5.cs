@@ -1907,6 +1907,7 @@ namespace LanmeRex
             this.mtbVID.Size = new System.Drawing.Size(39, 21);
             this.mtbVID.TabIndex = 14;
             this.mtbVID.Text = "6868";
+            this.mtbVID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.USBVID_KeyPress);
             // 
             // mtbPID
             // 
@@ -1918,6 +1919,7 @@ namespace LanmeRex
             this.mtbPID.Size = new System.Drawing.Size(39, 21);
             this.mtbPID.TabIndex = 13;
             this.mtbPID.Text = "200";
+            this.mtbPID.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.USBPID_KeyPress);
             // 
             // label37
             // 
