@@ -107,7 +107,7 @@ namespace LanmeRex
             btMaskAdd1, btMaskAdd2, btMaskAdd3, btMaskAdd4, 
             (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, (byte)0x46,
             btGateAdd1, btGateAdd2, btGateAdd3, btGateAdd4, 
-            (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, 0x47,0xDC, 
+            (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, 0x47,dhcpflag, 
             (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x93, (byte)0x10, (byte)0x11, (byte)0x12, (byte)0x15,(byte)0x16,(byte)0x17,(byte)0x10, (byte)0x01};
 
             // Tab 3 sends the UDP broadcast. Tabs 0, 2 and 4 send the command frame through

@@ -356,8 +356,17 @@ namespace LanmeRex
                 if (!ComDevice.IsOpen)
                 {
 
-                    // The port name and baud rate are read before the try, so an empty selection
-                    // throws here instead of reaching the error box.
+                    // The port name and baud rate are read before the try, so a click with no port
+                    // selected says so and returns here.
+                    if (this.cbbCOM.SelectedItem == null)
+                    {
+                        if (ENFlag == -1) {
+                            MessageBox.Show("请先选择串口!");
+                        } else {
+                            MessageBox.Show("Please select a COM port first!");
+                        }
+                        return;
+                    }
                     ComDevice.PortName = this.cbbCOM.SelectedItem.ToString();
                     ComDevice.BaudRate = Convert.ToInt32(this.cbbBaudRate.SelectedItem.ToString());
                     // Parity 0 is None and StopBits 1 is One, so the port always opens as 8N1.
@@ -868,13 +877,13 @@ namespace LanmeRex
         {
             IntPtr pBytes;
             Int32 dwCount;
-            //how many characters are there
-            dwCount = szString.Length;
+            //how many bytes the ANSI text takes
+            dwCount = Encoding.Default.GetByteCount(szString);
             //assume that the printer is expecting ansi text, then the double-byte string
             pBytes = Marshal.StringToCoTaskMemAnsi(szString);
-            SendBytesToPrinter(szPrinterName, pBytes, dwCount);
+            bool bSuccess = SendBytesToPrinter(szPrinterName, pBytes, dwCount);
             Marshal.FreeCoTaskMem(pBytes);
-            return true;
+            return bSuccess;
         }
 
         public bool Open()

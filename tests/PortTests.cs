@@ -56,6 +56,18 @@ public class PortTests
         tool.Click("COMOPEN_Click");
         Assert.False(tool.Get<SerialPort>("ComDevice").IsOpen);
         Assert.Equal("打开串口", tool.Get<Button>("COMOPEN").Text);
+        tool.Choose("cbbCOM", -1);
+        tool.Click("COMOPEN_Click");
+        Assert.False(tool.Get<SerialPort>("ComDevice").IsOpen);
+        Assert.Equal(new[] { "请先选择串口!" }, tool.Messages);
+    }
+
+    [Fact]
+    public void SendStringToPrinterSendsEveryAnsiByteOfTheText()
+    {
+        Tool tool = new Tool();
+        Assert.Equal(System.Text.Encoding.Default.GetBytes("打印 ok"),
+            tool.Sent("driver", () => Assert.True((bool)tool.Call("SendStringToPrinter", "LanmeRexPrinter", "打印 ok"))));
     }
 
     [Fact]

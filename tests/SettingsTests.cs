@@ -125,4 +125,14 @@ public class SettingsTests
         tool.Choose("cbbDHCP", 1);
         Assert.Equal(Tool.Hex("1F 1B 1F 91 00 49 47 D0 " + Restart), tool.Sent("lpt", () => tool.Click("button1_Click")));
     }
+
+    [Fact]
+    public void IpSettingsOverTheLptSendTheAddressesAndTheChosenDhcpMode()
+    {
+        Tool tool = new Tool();
+        tool.UsePort(4);
+        tool.Choose("cbbDHCP", 1);
+        Assert.Equal(Tool.Hex("1F 1B 1F 91 00 49 50 C0 A8 01 64 1F 1B 1F 91 00 49 45 FF FF FF 00 1F 1B 1F 91 00 49 46 C0 A8 01 01 1F 1B 1F 91 00 49 47 D0 " + Restart),
+            tool.Sent("lpt", () => tool.Click("btnIPSet_Click")));
+    }
 }
