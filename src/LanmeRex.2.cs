@@ -148,10 +148,11 @@ namespace LanmeRex
                 // IPLocal must parse as an IP address. A parse or bind failure lands in the catch
                 // below.
                 udpSend.Client.Bind(localIpep);
+                UdpClient client = udpSend;
 
-                // The send runs on a separate thread, so errors thrown there are not caught by
-                // this try.
-                Thread thdSend = new Thread(new ParameterizedThreadStart(SendMessage));
+                // The send runs on a separate thread with this click's socket, so errors thrown
+                // there are not caught by this try, and a second click cannot swap the socket.
+                Thread thdSend = new Thread(new ParameterizedThreadStart(o => SendMessage(o, client)));
                 if (date.Length != 0)
                 {
                     thdSend.Start(date);//打开线程发送  
@@ -164,17 +165,26 @@ namespace LanmeRex
         }
 
 
-        private void SendMessage(Object o)
+        private void SendMessage(Object o, UdpClient udpSend)
         {
             byte[] RawData = (byte[])o;
 
             // A limited broadcast on UDP port 9000 reaches hosts on the local segment whatever
             // their current IP.
             IPEndPoint RemoteIP = new IPEndPoint(IPAddress.Parse(BroadcastAddress), 9000);  
-            udpSend.Send(RawData, RawData.Length, RemoteIP);
-
-            // The socket serves one datagram. Each click binds a new one in UDPSendForSetIP.
-            udpSend.Close();
+            try
+            {
+                udpSend.Send(RawData, RawData.Length, RemoteIP);
+            }
+            catch
+            {
+                MessageBox.Show("Connect Error！");
+            }
+            finally
+            {
+                // The socket serves one datagram. Each click binds a new one in UDPSendForSetIP.
+                udpSend.Close();
+            }
         }
         #endregion 
 

@@ -151,7 +151,7 @@ namespace LanmeRex {
 					}
 				}
 					
-				
+				bitmap.Dispose();
 				return returnarray;
 
 			}
@@ -223,7 +223,7 @@ namespace LanmeRex {
 				//判断路径是否正确
 				if (PrintFileVersionInfo(savePath) > 0)
 				{
-					long tmplen = 0;
+					long tmplen = PrintFileVersionInfo(savePath);
 					//总大小不超过60k，也不要太大，太大存储会溢出，效果也不理想
 					foreach (string item in listImgPath.Items)
 					{
@@ -358,12 +358,12 @@ namespace LanmeRex {
             byte[] tmparray = new byte[Convert.ToInt32(lbByte.Text)];
             try
             {
-                FileStream fs = new FileStream(txbPath.Text, FileMode.Open);
-
-                fs.Seek(0, SeekOrigin.Begin);
-                fs.Read(tmparray, 0, Convert.ToInt32(lbByte.Text));
-                SendRawData(tmparray);
-                fs.Close();
+                using (FileStream fs = new FileStream(txbPath.Text, FileMode.Open))
+                {
+                    fs.Seek(0, SeekOrigin.Begin);
+                    fs.Read(tmparray, 0, Convert.ToInt32(lbByte.Text));
+                    SendRawData(tmparray);
+                }
 
                 if (ENFlag == -1)
                 {
@@ -730,6 +730,7 @@ namespace LanmeRex {
 				// The 10 ms timeout means a host that answers more slowly counts as absent. Any
 				// exception, such as a malformed address, gives false.
 				PingReply reply = pingSender.Send(strIP, 10);
+				pingSender.Dispose();
 				if (reply.Status == IPStatus.Success)
                 {
 					return true;
@@ -1003,6 +1004,7 @@ namespace LanmeRex {
 				if (b != null)
 				{
 					byte[] datas = printEscDraw(b);
+					b.Dispose();
 					esc.AddRange(datas);
 
 				}

@@ -101,10 +101,10 @@ namespace LanmeRex
                 lbGateway.Text = GetGateway();
                 lbIPv4.Text = GetLocalIP();
                 // The scan runs on its own thread with the gateway as its argument, so the form
-                // stays responsive. Any exception while starting it is ignored.
+                // stays responsive. Any exception while starting it is shown.
                 this.scanIP = new Thread(new ParameterizedThreadStart(this.enumLinkedIP));
                 this.scanIP.Start(GetGateway());
-            } catch { }
+            } catch(Exception ex) { MessageBox.Show(ex.Message); }
         }
         /// <summary>
         /// Only index 1 sends 1. No selection or any other index sends 0. Like the other *Set
@@ -693,13 +693,14 @@ namespace LanmeRex
         // 16进制字符串转字节数组函数
         static byte[] strToToHexByte(String hexString) {
             // Each pair of characters is parsed as one byte, for example "1A2B" as { 0x1A, 0x2B }.
-            // Spaces are removed first, so "1A 2B" gives the same result.
+            // Spaces are removed first, so "1A 2B" gives the same result. An odd last digit is a
+            // byte of its own: "1A2" gives { 0x1A, 0x02 }.
             hexString = hexString.Replace(" ", "");
             if((hexString.Length % 2) != 0)
                 hexString += " ";
             byte[] returnBytes = new byte[hexString.Length / 2];
             for(int i = 0; i < returnBytes.Length; i++)
-                returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
+                returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2).Trim(), 16);
 
             return returnBytes;
         }

@@ -595,12 +595,18 @@ namespace LanmeRex
                 // reads through the raw pointer. The handle must be freed afterwards or the array
                 // stays pinned.
                 GCHandle handle = GCHandle.Alloc(rawdata, GCHandleType.Pinned);//c#提供一直读取c#的垃圾回收，用于分配内存
-                IntPtr pointer = handle.AddrOfPinnedObject();//将内存的start_address告诉驱动
-                Int32 send_num = rawdata.GetLength(0);
-                send2printer = SendBytesToPrinter(this.cbbPrinter.SelectedItem.ToString(), pointer, send_num);//驱动程序发送数据，winspoolLIB函数库提供
-                if (handle.IsAllocated)
+                try
                 {
-                    handle.Free();//释放handler与start_address的映射关系
+                    IntPtr pointer = handle.AddrOfPinnedObject();//将内存的start_address告诉驱动
+                    Int32 send_num = rawdata.GetLength(0);
+                    send2printer = SendBytesToPrinter(this.cbbPrinter.SelectedItem.ToString(), pointer, send_num);//驱动程序发送数据，winspoolLIB函数库提供
+                }
+                finally
+                {
+                    if (handle.IsAllocated)
+                    {
+                        handle.Free();//释放handler与start_address的映射关系
+                    }
                 }
             }
             else if (tabIndex == 4)//打印LPT通信
@@ -643,6 +649,7 @@ namespace LanmeRex
                             try
                             {
                                 socketSend.Send(rawdata);
+                                send2printer = true;
                             }
                             catch (Exception e)
                             {
@@ -657,7 +664,7 @@ namespace LanmeRex
                                 Thread.Sleep(200);
                                 SocketLink();
                             }
-                            return true;
+                            return send2printer;
                         }
                         else
                         {
@@ -693,9 +700,9 @@ namespace LanmeRex
             {
                 try
                 {
-                    // The USB port is opened for this call and closed right after sending, so no
-                    // USB handle stays open between sends. A failed link or any exception leaves
-                    // the result false.
+                    // The USB port is opened for this call and closed right after sending, or in
+                    // the catch, so no USB handle stays open between sends. A failed link or any
+                    // exception leaves the result false.
                     if (NewUsb.LinkUSB(cbbUSB.SelectedIndex))
                     {
                         send2printer = NewUsb.SendData2USB(rawdata, rawdata.Length);
@@ -712,6 +719,7 @@ namespace LanmeRex
                 }
                 catch
                 {
+                    NewUsb.CloseUSBPort();
                     if (ENFlag == -1) {
                         MessageBox.Show("U口发送失败");
                     } else {
@@ -728,9 +736,10 @@ namespace LanmeRex
             tabIndex = this.tabPort.SelectedIndex;
             if (tabIndex == 0)//串口通信
             {
-                // For the serial tab this consumes exactly one byte. ReadByte blocks until a byte
-                // arrives and throws TimeoutException if ReadTimeout runs out first.
-                ComDevice.ReadByte();
+                // For the serial tab this reads at least one byte, up to need_rece_num, into
+                // recdata. Read blocks until a byte arrives and throws TimeoutException if
+                // ReadTimeout runs out first.
+                ComDevice.Read(recdata, 0, need_rece_num);
                 return true;
             }
             else if (tabIndex == 3)
@@ -926,9 +935,9 @@ namespace LanmeRex
             {
                 OVERLAPPED loverLap = new OVERLAPPED();
                 int num = 0;
-                WriteFile(iHandle, mybyte, mybyte.Length, ref num, ref loverLap);
+                bool result = WriteFile(iHandle, mybyte, mybyte.Length, ref num, ref loverLap);
                 Close();
-                return true;
+                return result;
             }
             else
             {
