@@ -32,7 +32,7 @@ namespace LanmeRex
             sendbyte[2] = 48;
             sendbyte[3] = 00;
             sendbyte[4] = (byte)(width / 8);
-            sendbyte[5] = (byte)(00);
+            sendbyte[5] = 00;
             sendbyte[6] = (byte)(height % 256);
             sendbyte[7] = (byte)(height / 256);
             // Starts at the last header index because the copy loop increments before writing, so
@@ -89,7 +89,7 @@ namespace LanmeRex
             addSetBarcodeHeight(80);
             addSetBarcodeWidth(2);
             addCODE128(genCodeC("91810121") + genCodeB("318510033"));
-            feedOneLine(5);
+            feedLines(5);
             SendRawData(sendesc());
             clearesc();
         }
@@ -336,7 +336,7 @@ namespace LanmeRex
                 default:
                     break;
             }
-            byte[] voicecmd1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x15, 0x15, 0x13, (byte)volume };
+            byte[] voicecmd1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x15, 0x15, 0x13, volume };
             setCMD.AddRange(voicecmd1);
         }
         private void btnVoiceModeSet() {
@@ -351,7 +351,7 @@ namespace LanmeRex
                 default:
                     break;
             }
-            byte[] voicecmd1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x15, 0x16, 0x13, (byte)voicetype };
+            byte[] voicecmd1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x15, 0x16, 0x13, voicetype };
             setCMD.AddRange(voicecmd1);
 
         }
@@ -374,7 +374,7 @@ namespace LanmeRex
                 default:
                     break;
             }
-            byte[] voicecmd1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x15, 0x17, 0x13, (byte)voicetype };
+            byte[] voicecmd1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x15, 0x17, 0x13, voicetype };
             setCMD.AddRange(voicecmd1);
         }
         private void btnVoiceSet_Click(object sender, EventArgs e) {
@@ -691,7 +691,7 @@ namespace LanmeRex
         }
 
         // 16进制字符串转字节数组函数
-        static byte[] strToToHexByte(String hexString) {
+        static byte[] strToHexByte(String hexString) {
             // Each pair of characters is parsed as one byte, for example "1A2B" as { 0x1A, 0x2B }.
             // Spaces are removed first, so "1A 2B" gives the same result. An odd last digit is a
             // byte of its own: "1A2" gives { 0x1A, 0x02 }.

@@ -50,11 +50,11 @@ namespace LanmeRex
             byte dhcpflag = 0;
             if (cbbDHCP.SelectedIndex == 0)
             {
-                dhcpflag = (byte)0xDC;
+                dhcpflag = 0xDC;
             }
             else
             {
-                dhcpflag = (byte)0xD0;
+                dhcpflag = 0xD0;
             }
 
             // Split is capped at 6 parts, so extra colons stay in the sixth part and make its hex
@@ -100,15 +100,15 @@ namespace LanmeRex
              0x23, 0x8C, dhcpflag};
 
             // Four settings, each made of the prefix 1F 1B 1F 91 00 49, a selector byte and its
-            // value, then the same trailer btnBTSet_Click appends after its settings.
-            byte[] CMD_ErrRefresh = new byte[]{(byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, (byte)0x50,
+            // value, then CMD_Restart, which btnBTSet_Click also appends after its settings.
+            byte[] CMD_SetIP = new byte[]{0x1F,0x1B,0x1F, 0x91, 0x00, 0x49, 0x50,
             btAdd1, btAdd2, btAdd3, btAdd4, 
-            (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, (byte)0x45,
+            0x1F,0x1B,0x1F, 0x91, 0x00, 0x49, 0x45,
             btMaskAdd1, btMaskAdd2, btMaskAdd3, btMaskAdd4, 
-            (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, (byte)0x46,
+            0x1F,0x1B,0x1F, 0x91, 0x00, 0x49, 0x46,
             btGateAdd1, btGateAdd2, btGateAdd3, btGateAdd4, 
-            (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x91, (byte)0x00, (byte)0x49, 0x47,dhcpflag, 
-            (byte)0x1F,(byte)0x1B,(byte)0x1F, (byte)0x93, (byte)0x10, (byte)0x11, (byte)0x12, (byte)0x15,(byte)0x16,(byte)0x17,(byte)0x10, (byte)0x01};
+            0x1F,0x1B,0x1F, 0x91, 0x00, 0x49, 0x47,dhcpflag, 
+            0x1F,0x1B,0x1F, 0x93, 0x10, 0x11, 0x12, 0x15,0x16,0x17,0x10, 0x01};
 
             // Tab 3 sends the UDP broadcast. Tabs 0, 2 and 4 send the command frame through
             // SendRawData. Any other tab sends nothing.
@@ -128,13 +128,13 @@ namespace LanmeRex
             }
             else if (tabPort.SelectedIndex == 0 || tabPort.SelectedIndex == 4||tabPort.SelectedIndex == 2)
             {
-                SendRawData(CMD_ErrRefresh);
+                SendRawData(CMD_SetIP);
             }
 
         }
 
 
-        public void UDPSendForSetIP(byte[] date)
+        public void UDPSendForSetIP(byte[] data)
         {
             try
             {
@@ -153,9 +153,9 @@ namespace LanmeRex
                 // The send runs on a separate thread with this click's socket, so errors thrown
                 // there are not caught by this try, and a second click cannot swap the socket.
                 Thread thdSend = new Thread(new ParameterizedThreadStart(o => SendMessage(o, client)));
-                if (date.Length != 0)
+                if (data.Length != 0)
                 {
-                    thdSend.Start(date);//打开线程发送  
+                    thdSend.Start(data);//打开线程发送  
                 }
             }
             catch
@@ -289,7 +289,6 @@ namespace LanmeRex
             // The length prefix is a single byte holding the encoded length. Encoding.Default is
             // the system ANSI code page, so a non-ASCII character may take two bytes and count
             // twice toward the 20-byte limit.
-            UInt32 NameCount = 0;
             List<byte> CMD_Send = new List<byte>();
 
             byte FlagConnectService = 0;
@@ -298,10 +297,7 @@ namespace LanmeRex
             byte[] CMD_SaveBTname1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x91, 0x00, 0x49, 0x70, 0x02 };
 
             byte[] bBTname = System.Text.Encoding.Default.GetBytes(txbBTname.Text);
-            byte[] bCount = new byte[1];
-
-            NameCount = (UInt32)(bBTname.Length);
-            bCount[0] = (byte)(NameCount);
+            byte[] bCount = { (byte)bBTname.Length };
 
             // Accepts 1 to 20 bytes. "Printer1" gives the 8-byte header, 0x08, then 8 name bytes,
             // 17 bytes in all. Out of range shows a message and queues nothing, and the caller
@@ -348,7 +344,6 @@ namespace LanmeRex
         /// </summary>
         private void setBluetoothName2()
         {
-            UInt32 NameCount = 0;
             List<byte> CMD_Send = new List<byte>();
 
             byte FlagConnectService = 0;
@@ -357,10 +352,7 @@ namespace LanmeRex
             byte[] CMD_SaveBTname1 = new byte[] { 0x1F, 0x1B, 0x1F, 0x91, 0x00, 0x49, 0x70, 0x02 };
 
             byte[] bBTname = System.Text.Encoding.Default.GetBytes(txbBTname2.Text);
-            byte[] bCount = new byte[1];
-
-            NameCount = (UInt32)(bBTname.Length);
-            bCount[0] = (byte)(NameCount);
+            byte[] bCount = { (byte)bBTname.Length };
 
             if (bBTname.Length <= 20 && bBTname.Length != 0)
             {
@@ -400,9 +392,6 @@ namespace LanmeRex
         //设置蓝牙参数,勾选中才进行设置,最后整合,按顺序发送
         private void btnBTSet_Click(object sender, EventArgs e)
         {
-            UInt32 NameCount = 0;
-            List<byte> CMD_Send = new List<byte>();
-
             byte FlagConnectService = 0;
 
             byte[] bBTname = Encoding.Default.GetBytes(txbBTname.Text);
@@ -422,11 +411,6 @@ namespace LanmeRex
             }
 
             byte[] CMD_SavePIN = new byte[] { 0x1F, 0x1B, 0x1F, 0x91, 0x00, 0x49, 0x71, 0x01 };
-
-            byte[] bBTname1 = new byte[1];
-
-            NameCount = (UInt32)(bBTname.Length);
-            bBTname1[0] = (byte)(NameCount);
 
             // Indexes 0 to 2 map to 0x01 to 0x03. With no selection the mode byte stays 0.
             switch (cbbBTPro.SelectedIndex)
@@ -474,8 +458,7 @@ namespace LanmeRex
             // nothing checked, no write happens.
             if (setCMD.Count != 0)
             {
-                byte[] CMD_Init = new byte[] { 0x1F, 0x1B, 0x1F, 0x93, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x10, 0x01 };
-                setCMD.AddRange(CMD_Init);
+                setCMD.AddRange(CMD_Restart);
                 SendRawData(setCMD.ToArray());
             }
 
@@ -534,8 +517,8 @@ namespace LanmeRex
 
             byte[] CMD_Start = new byte[] { 0x1F, 0x1B, 0x1F, 0x91, 0x00, 0x49, 0x76, 0x01 };
             byte[] instarbyteL = new Byte[] { 0x00 };
-            byte[] inAddr_DiaPoint = new Byte[] { (byte)'.' };
-            byte[] inAddr_Len = new Byte[] { 0x0D, 0x0A };
+            byte[] inAddr_Dot = new Byte[] { (byte)'.' };
+            byte[] inCRLF = new Byte[] { 0x0D, 0x0A };
 
             string inStr_OP = " ";
             byte[] inOP = System.Text.Encoding.Default.GetBytes(inStr_OP);
@@ -676,11 +659,11 @@ namespace LanmeRex
                     return;
                 }
                 CMD_WIFISetting.AddRange(inAddr_Ip0);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Ip1);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Ip2);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Ip3);
                 iLen = iLen + 3 + inAddr_Ip0.Length + inAddr_Ip1.Length + inAddr_Ip2.Length + inAddr_Ip3.Length;
             }
@@ -699,11 +682,11 @@ namespace LanmeRex
                     return;
                 }
                 CMD_WIFISetting.AddRange(inAddr_Mask0);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Mask1);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Mask2);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Mask3);
                 iLen = iLen + 3 + inAddr_Mask0.Length + inAddr_Mask1.Length + inAddr_Mask2.Length + inAddr_Mask3.Length;
             }
@@ -722,11 +705,11 @@ namespace LanmeRex
                     return;
                 }
                 CMD_WIFISetting.AddRange(inAddr_Gw0);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Gw1);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Gw2);
-                CMD_WIFISetting.AddRange(inAddr_DiaPoint);
+                CMD_WIFISetting.AddRange(inAddr_Dot);
                 CMD_WIFISetting.AddRange(inAddr_Gw3);
                 iLen = iLen + 3 + inAddr_Gw0.Length + inAddr_Gw1.Length + inAddr_Gw2.Length + inAddr_Gw3.Length;
             }
@@ -748,8 +731,8 @@ namespace LanmeRex
             CMD_WIFISetting[11] = byLow;
 
             // Everything appended from here on lies outside the length stored in bytes 10 and 11.
-            CMD_WIFISetting.AddRange(inAddr_Len);
-            CMD_WIFISetting.AddRange(inAddr_Len);
+            CMD_WIFISetting.AddRange(inCRLF);
+            CMD_WIFISetting.AddRange(inCRLF);
 
             // The mode line is added only for SSID, encryption or network settings. Web login
             // alone does not add it.
@@ -761,7 +744,7 @@ namespace LanmeRex
                     inStr_OP = "WIFI模式: STA";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
 
 
@@ -775,7 +758,7 @@ namespace LanmeRex
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
                 CMD_WIFISetting.AddRange(inSSID);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
             else
             {
@@ -785,7 +768,7 @@ namespace LanmeRex
                     inStr_OP = "WIFI名称被忽略!";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
 
             if (this.checkBoxEncryOption.Checked)
@@ -796,7 +779,7 @@ namespace LanmeRex
                     inStr_OP = "加密选项设置完成.";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
             else
             {
@@ -806,7 +789,7 @@ namespace LanmeRex
                     inStr_OP = "加密选项设置被忽略!";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
 
             if (this.checkBoxWIFI_NP.Checked)
@@ -817,7 +800,7 @@ namespace LanmeRex
                     inStr_OP = "网络参数设置完成.";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
             else
             {
@@ -827,7 +810,7 @@ namespace LanmeRex
                     inStr_OP = "网络参数设置被忽略!";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
 
 
@@ -839,7 +822,7 @@ namespace LanmeRex
                     inStr_OP = "网页登录账户设置完成.";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
             else
             {
@@ -849,18 +832,18 @@ namespace LanmeRex
                     inStr_OP = "网页登录账户设置被忽略!";
                 inOP = Encoding.Default.GetBytes(inStr_OP);
                 CMD_WIFISetting.AddRange(inOP);
-                CMD_WIFISetting.AddRange(inAddr_Len);
+                CMD_WIFISetting.AddRange(inCRLF);
             }
 
-            CMD_WIFISetting.AddRange(inAddr_Len);
+            CMD_WIFISetting.AddRange(inCRLF);
 
-            byte[] CMD_reset = new byte[] { 0x1D, 0x56, 0x42, 0x00 };
-            CMD_WIFISetting.AddRange(CMD_reset);
+            byte[] CMD_Cut = new byte[] { 0x1D, 0x56, 0x42, 0x00 };
+            CMD_WIFISetting.AddRange(CMD_Cut);
 
-            CMD_WIFISetting.AddRange(inAddr_Len);
-            CMD_WIFISetting.AddRange(inAddr_Len);
+            CMD_WIFISetting.AddRange(inCRLF);
+            CMD_WIFISetting.AddRange(inCRLF);
 
-            CMD_WIFISetting.AddRange(inAddr_Len);
+            CMD_WIFISetting.AddRange(inCRLF);
 
             SendRawData(CMD_WIFISetting.ToArray());
 
@@ -889,8 +872,7 @@ namespace LanmeRex
                 // Items must be path strings. Anything else fails the cast and lands in the catch.
                 foreach (Object obj in listImgPath.Items)
                 {
-                    byte[] imgTemp;
-                    imgTemp = ImageToByteNVbitmap((string)obj, out flag_x, out flag_y, out flag_sx, out flag_sy);
+                    byte[] imgTemp = ImageToByteNVbitmap((string)obj, out flag_x, out flag_y, out flag_sx, out flag_sy);
 
                     CMD_ImgMsg.AddRange(new byte[] { flag_x, flag_y, flag_sx, flag_sy });
                     CMD_ImgMsg.AddRange(imgTemp);

@@ -221,13 +221,13 @@ namespace LanmeRex {
 				savePath = dlgOpen.FileName;
                 
 				//判断路径是否正确
-				if (PrintFileVersionInfo(savePath) > 0)
+				if (GetFileSize(savePath) > 0)
 				{
-					long tmplen = PrintFileVersionInfo(savePath);
+					long tmplen = GetFileSize(savePath);
 					//总大小不超过60k，也不要太大，太大存储会溢出，效果也不理想
 					foreach (string item in listImgPath.Items)
 					{
-						tmplen += PrintFileVersionInfo(item);
+						tmplen += GetFileSize(item);
 					}
 
 					if ((tmplen/1024) <= 60)
@@ -280,7 +280,7 @@ namespace LanmeRex {
 
 		}
 		
-		private long PrintFileVersionInfo(string path)
+		private long GetFileSize(string path)
 		{
 			FileInfo fileInfo = null;
 			try
@@ -297,8 +297,6 @@ namespace LanmeRex {
 			{
 				if (fileInfo.Exists)
 				{
-					// 取得文件的版本信息
-					FileVersionInfo fileVersion = FileVersionInfo.GetVersionInfo(path);
 					// Returns the length in bytes. Every failure returns 0, so callers test for a
 					// value above zero.
 					return fileInfo.Length;
@@ -335,10 +333,10 @@ namespace LanmeRex {
 			{
 				savePath = dlgOpen.FileName;
                 //判断路径是否正确
-                if (PrintFileVersionInfo(savePath) > 0)
+                if (GetFileSize(savePath) > 0)
 				{
 					txbPath.Text = dlgOpen.FileName;
-					lbByte.Text = PrintFileVersionInfo(savePath).ToString();
+					lbByte.Text = GetFileSize(savePath).ToString();
 
 				}
 
@@ -528,11 +526,11 @@ namespace LanmeRex {
 
                 if (ENFlag == -1)
                 {
-                    COMOPEN.Text = ("打开串口");
+                    COMOPEN.Text = "打开串口";
                 }
                 else
                 {
-                    COMOPEN.Text = ("Open");
+                    COMOPEN.Text = "Open";
                 }
 
             }
@@ -543,14 +541,13 @@ namespace LanmeRex {
 
 		private void button1_Click(object sender, System.EventArgs e)
 		{
-			byte[] donotencrypt = { 0x1F, 0x1B, 0x1F, 0x93, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x10, 0x01 };
 			byte[] open = { 0x1F, 0x1B, 0x1F, 0x91, 0x00, 0x49, 0x47, 0xDC };
 			byte[] close = { 0x1F, 0x1B, 0x1F, 0x91, 0x00, 0x49, 0x47, 0xD0 };
 
 			if (cbbDHCP.SelectedIndex == 0)
 			{
 				SendRawData(open);
-				SendRawData(donotencrypt);
+				SendRawData(CMD_Restart);
 
 				// The link is set up again only while socketFlag is positive.
 				if (socketFlag > 0)
@@ -561,7 +558,7 @@ namespace LanmeRex {
 			else
 			{
 				SendRawData(close);
-				SendRawData(donotencrypt);
+				SendRawData(CMD_Restart);
 				if (socketFlag > 0)
 				{
 					SocketLink();
@@ -938,9 +935,9 @@ namespace LanmeRex {
 			esc.Clear();
 		}
 
-		private void feedOneLine( byte n)
+		private void feedLines( byte n)
 		{
-			// ESC d n feeds n lines, not always one.
+			// ESC d n feeds n lines.
 			byte[] e = new byte[] { 0x1b, 0x64 ,n};
 			esc.AddRange(e);
 		}
@@ -966,30 +963,30 @@ namespace LanmeRex {
 		{
 			// ESC ! bits: 0x01 font B, 0x08 emphasized, 0x10 double height, 0x20 double width,
 			// 0x80 underline. For example, font B with underline gives 0x81.
-			byte GSBF = (byte)0x00;
+			byte printMode = 0x00;
 
 			if (font == LanmeRex.FONT.FONTB)
 			{
-				GSBF = 0x01;
+				printMode = 0x01;
 			}
 			if (emphasized == LanmeRex.ENABLE.ON)
 			{
-				GSBF |= 0x08;
+				printMode |= 0x08;
 			}
 			if (doubleheight == LanmeRex.ENABLE.ON)
 			{
-				GSBF |= 0x10;
+				printMode |= 0x10;
 			}
 			if (doublewidth == LanmeRex.ENABLE.ON)
 			{
-				GSBF |= 0x20;
+				printMode |= 0x20;
 			}
 			if (underline == LanmeRex.ENABLE.ON)
 			{
-				GSBF |= 0x80;
+				printMode |= 0x80;
 			}
 
-			byte[] e = new byte[] { 0x1B, 0x21, GSBF }; 
+			byte[] e = new byte[] { 0x1B, 0x21, printMode }; 
 
 			esc.AddRange(e);
 		}

@@ -149,7 +149,7 @@ namespace LanmeRex
             addSelectErrorCorrectionLevelForQRCode(0x31);
             addStoreQRCodeData("PrinterSetTool 1.0");
             addPrintQRCode();
-            feedOneLine(3);
+            feedLines(3);
             addCutImmediately();
             SendRawData(sendesc());
             clearesc();

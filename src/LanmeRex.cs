@@ -369,11 +369,11 @@ namespace LanmeRex
                     }
                     ComDevice.PortName = this.cbbCOM.SelectedItem.ToString();
                     ComDevice.BaudRate = Convert.ToInt32(this.cbbBaudRate.SelectedItem.ToString());
-                    // Parity 0 is None and StopBits 1 is One, so the port always opens as 8N1.
-                    // Only the port name, baud rate and flow control come from the form.
-                    ComDevice.Parity = (Parity)Convert.ToInt32("0"); ;
-                    ComDevice.DataBits = Convert.ToInt32("8");
-                    ComDevice.StopBits = (StopBits)Convert.ToInt32("1");
+                    // The port always opens as 8N1. Only the port name, baud rate and flow
+                    // control come from the form.
+                    ComDevice.Parity = Parity.None;
+                    ComDevice.DataBits = 8;
+                    ComDevice.StopBits = StopBits.One;
                     // Index 1 is hardware flow (RTS/CTS) and 2 is software flow (XON/XOFF). Any
                     // other index leaves the previous Handshake in place.
                     switch (this.cbbCOMFlow.SelectedIndex)
@@ -448,8 +448,7 @@ namespace LanmeRex
             comByte.AddRange(ReceivedData);
             int zerocount = 0;
             String strsrc = "";
-            Byte[] zero = ReceivedData;
-            for (int i = 0; i < zero.Length; i++)
+            for (int i = 0; i < ReceivedData.Length; i++)
             {
                 // 0x11 and 0x13 are XON and XOFF, which arrive under software flow, so they are
                 // left out of the hex text. Every other byte adds two hex digits: 0x0A adds "0A".
@@ -552,9 +551,8 @@ namespace LanmeRex
         private void btnSend_Click(object sender, EventArgs e)
         {
 
-            int i = 0;
             // lbSendnum must hold an integer, or Convert.ToInt32 throws.
-            i = Convert.ToInt32(lbSendnum.Text) + this.txtSend(); ;
+            int i = Convert.ToInt32(lbSendnum.Text) + this.txtSend();
             lbSendnum.Text = Convert.ToString(i);
         }
         private int txtSend()
@@ -567,8 +565,7 @@ namespace LanmeRex
         {
             // The tab order decides the transport: 0 serial, 1 printer driver, 2 USB, 3 Ethernet,
             // 4 LPT. Any other tab sends nothing and returns false.
-            int tabIndex = 0;
-            tabIndex = this.tabPort.SelectedIndex;
+            int tabIndex = this.tabPort.SelectedIndex;
             bool send2printer = false;
             //校验传入数据
             if (rawdata.Length == 0)
@@ -732,8 +729,7 @@ namespace LanmeRex
         }
         private bool ReceiveData(Byte[] recdata, int need_rece_num)
         {
-            int tabIndex = 0;
-            tabIndex = this.tabPort.SelectedIndex;
+            int tabIndex = this.tabPort.SelectedIndex;
             if (tabIndex == 0)//串口通信
             {
                 // For the serial tab this reads at least one byte, up to need_rece_num, into
@@ -975,7 +971,7 @@ namespace LanmeRex
             // ESC @ resets the printer, then ESC p pulses drawer pin 0 and then pin 1, covering
             // both drawer pins. n is the on time and m the off time in 2 ms units: 32 gives 64 ms
             // and 128 gives 256 ms.
-            Byte[] sendByte = { 0x1B, 0x40, 0x1B, 0x70, 0x00, (Byte)n, (Byte)m, 0x1B, 0x40, 0x1B, 0x70, 0x01, (Byte)n, (Byte)m };
+            Byte[] sendByte = { 0x1B, 0x40, 0x1B, 0x70, 0x00, n, m, 0x1B, 0x40, 0x1B, 0x70, 0x01, n, m };
             SendRawData(sendByte);
         }
         /// <summary>
@@ -1029,16 +1025,13 @@ namespace LanmeRex
         private void setPrinterModelPro()
         {
 
-            uint results = 0;
             List<byte> sendByte1 = new List<byte>();
             // Encoding.Default is the machine's ANSI code page, so a double-byte character counts
             // as two bytes and the same text can have a different length on another system.
             byte[] n = System.Text.Encoding.Default.GetBytes(tbPrinterModel.Text);
 
             byte[] sendByte = { 0x1F, 0x1B, 0x1F, 0x93, 0x10, 0x11, 0x12, 0x15, 0x16, 0x17, 0x10, 0x05 };
-            byte[] sendByte2 = { 0x00 };
-            results = (uint)n.Length;
-            sendByte2[0] = (byte)results;
+            byte[] sendByte2 = { (byte)n.Length };
             // The name goes out as one length byte followed by the bytes themselves. Only 1 to 19
             // bytes are accepted: "T80" adds 0x03, 'T', '8', '0'. An empty name, or one of 20
             // bytes or more, adds nothing to setCMD and only shows the message.
@@ -1061,7 +1054,7 @@ namespace LanmeRex
         }
         private void setMotorDirPro()
         {
-            byte MotorDir = (byte)0x00;
+            byte MotorDir = 0x00;
             // Index 0 sends 0x33. Every other value, including no selection (-1), sends 0x55.
             if (this.cbbMotorDirOpt.SelectedIndex == 0)
             {
